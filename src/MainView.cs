@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class MainView : MonoBehaviour {
+
+    public PreviewView mPreviewView;
+}
