@@ -20,8 +20,7 @@ public class PortraitPanel : MonoBehaviour
     private void SetToggleOn(int i)
     {
         mToggleGroup.SetAllTogglesOff();
-        Toggle[] tmpToggles = mToggleGroup.GetComponentsInChildren<Toggle>();
-        foreach(Toggle toggle in tmpToggles){ toggle.isOn = false; }
+        foreach(Toggle toggle in mToggleGroup.GetComponentsInChildren<Toggle>()){ toggle.isOn = false; }
         // Mode values are 1-based: mode i selects child i-1, so mode 1 is the first toggle. Zero
         // or any value above the child count leaves every toggle off.
         if(i > 0 && i <= mToggleGroup.transform.childCount){
